@@ -1,0 +1,12 @@
+using Microsoft.Phone.Controls;
+
+namespace SLARToolKitWinPhoneSample.Burger
+{
+    public partial class B6 : PhoneApplicationPage
+    {
+        public B6()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Microsoft.Phone.Controls;
+
+namespace SLARToolKitWinPhoneSample.Dessert
+{
+    public partial class De1 : PhoneApplicationPage
+    {
+        public De1()
+        {
+            InitializeComponent();
+        }
+    }
+}
