@@ -2,7 +2,6 @@
 // storage): pages, the frame that shows them, and the app's settings, kept in memory.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Navigation;
