@@ -261,18 +261,8 @@ namespace System.Windows.Controls.Primitives
     public class Popup : FrameworkElement
     {
         internal static readonly List<Popup> Open = new List<Popup>();
-        UIElement child;
 
-        public UIElement Child
-        {
-            get { return child; }
-            set
-            {
-                child = value;
-                if (value is FrameworkElement)
-                    ((FrameworkElement)value).Parent = this;
-            }
-        }
+        public UIElement Child { get; set; }
 
         public bool IsOpen
         {
