@@ -333,22 +333,13 @@ namespace SLARToolKitWinPhoneSample
                 Gardening_minute_box.Text = "0";
         }
 
-        /// <summary>
-        /// The handler name has no "slow" in it, but it works on Swimming_crawl_slow_minute_box,
-        /// the box read into Swimming_crawl_slow_minute. The XAML event wiring refers to the
-        /// handler by this name, so renaming it means changing the markup too.
-        /// </summary>
-        private void Swimming_crawl_minute_box_GotFocus(object sender, RoutedEventArgs e)
+        private void Swimming_crawl_slow_minute_box_GotFocus(object sender, RoutedEventArgs e)
         {
             if (Swimming_crawl_slow_minute_box.Text == "0")
                 Swimming_crawl_slow_minute_box.Text = "";
         }
 
-        /// <summary>
-        /// Like the GotFocus handler above, this restores "0" in Swimming_crawl_slow_minute_box
-        /// whatever its own name says.
-        /// </summary>
-        private void Swimming_crawl_minute_box_LostFocus(object sender, RoutedEventArgs e)
+        private void Swimming_crawl_slow_minute_box_LostFocus(object sender, RoutedEventArgs e)
         {
             if (Swimming_crawl_slow_minute_box.Text == "")
                 Swimming_crawl_slow_minute_box.Text = "0";
