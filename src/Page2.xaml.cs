@@ -31,10 +31,10 @@ namespace SLARToolKitWinPhoneSample
                 BurgerList.Items.Add(listitem);
             }
 
-            this.Loaded += new RoutedEventHandler(MainPage_Loaded);
+            this.Loaded += new RoutedEventHandler(Page2_Loaded);
         }
 
-        private void MainPage_Loaded(object sender, RoutedEventArgs e)
+        private void Page2_Loaded(object sender, RoutedEventArgs e)
         {
         }
 

@@ -28,10 +28,10 @@ namespace SLARToolKitWinPhoneSample
                 BeverageList.Items.Add(listitem);
             }
 
-            this.Loaded += new RoutedEventHandler(MainPage_Loaded);
+            this.Loaded += new RoutedEventHandler(Page3_Loaded);
         }
 
-        private void MainPage_Loaded(object sender, RoutedEventArgs e)
+        private void Page3_Loaded(object sender, RoutedEventArgs e)
         {
         }
 

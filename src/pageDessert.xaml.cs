@@ -26,10 +26,10 @@ namespace SLARToolKitWinPhoneSample
                 DessertList.Items.Add(listitem);
             }
 
-            this.Loaded += new RoutedEventHandler(MainPage_Loaded);
+            this.Loaded += new RoutedEventHandler(pageDessert_Loaded);
         }
 
-        private void MainPage_Loaded(object sender, RoutedEventArgs e)
+        private void pageDessert_Loaded(object sender, RoutedEventArgs e)
         {
         }
 
