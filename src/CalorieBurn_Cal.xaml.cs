@@ -27,8 +27,6 @@ namespace SLARToolKitWinPhoneSample
         /// </summary>
         private void HandleCheck(object sender, RoutedEventArgs e)
         {
-            RadioButton rb = sender as RadioButton;
-            
         }
 
         /// <summary>

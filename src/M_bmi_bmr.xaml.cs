@@ -16,7 +16,6 @@ namespace SLARToolKitWinPhoneSample
 
         private void HandleCheck(object sender, RoutedEventArgs e)
         {
-            RadioButton rb = sender as RadioButton;
         }
 
         /// <summary>
