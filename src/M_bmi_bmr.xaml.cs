@@ -54,7 +54,7 @@ namespace SLARToolKitWinPhoneSample
                 double height = System.Convert.ToDouble(height_box.Text) / 100;
                 double weight = System.Convert.ToDouble(weight_box.Text);
                 double age = System.Convert.ToDouble(age_box.Text);
-                double height2 = System.Convert.ToDouble(height_box.Text);
+                double height_cm = System.Convert.ToDouble(height_box.Text);
 
                 // Height is checked in metres here and in centimetres next; both accept only 100
                 // to 280 cm.
@@ -63,7 +63,7 @@ namespace SLARToolKitWinPhoneSample
                     MessageBox.Show("Please key in valid height number.");
                     return;
                 }
-                else if (height2 < 100 || height2 > 280)
+                else if (height_cm < 100 || height_cm > 280)
                 {
                     MessageBox.Show("Please key in valid height number.");
                     return;
@@ -86,7 +86,7 @@ namespace SLARToolKitWinPhoneSample
 
                 // Uses centimetres, not metres. Example: 170 cm, 70 kg, age 30 gives 700 + 1062.5
                 // − 150 + 5 = 1617.5; with pal 1.2 the total is 1941.
-                double bmr = (10 * weight) + (6.25 * height2) - (5 * age) + 5;
+                double bmr = (10 * weight) + (6.25 * height_cm) - (5 * age) + 5;
                 string bmr_result = Math.Round(bmr, 2).ToString();
 
                 double calories = (bmr * pal);
